@@ -134,7 +134,7 @@ namespace WindowsApplication1
 								// third frame of scan.tif becomes "3-scan.jpg". Str puts a leading
 								// space before positive numbers, which the trims remove. Inputs
 								// with the same base name write to the same files.
-								PictureBox1.Image.Save(Label1.Text + "\\" + Strings.RTrim(Strings.LTrim(Conversion.Str(j + 1))) + "-" + Path.GetFileNameWithoutExtension(z1) + ".jpg", ImageFormat.Jpeg);
+								PictureBox1.Image.Save(Label1.Text + Path.DirectorySeparatorChar + Strings.RTrim(Strings.LTrim(Conversion.Str(j + 1))) + "-" + Path.GetFileNameWithoutExtension(z1) + ".jpg", ImageFormat.Jpeg);
 								// Scales frames done (k) against the total (wk) to 0–50 dots,
 								// matching the 50 grey dots. With k=3 and wk=12 this gives 12.5,
 								// which Math.Round rounds to 12.
