@@ -53,8 +53,10 @@ namespace WindowsApplication1
 
 				g = p_sImage0.GetFrameCount(fd);
 				reko = reko + g;
+				p_sImage0.Dispose();
 			}
 
+			p_g.Dispose();
 			return reko;
 		}
 		private void Button1_Click(object sender, EventArgs e)
@@ -89,6 +91,7 @@ namespace WindowsApplication1
 				i = OpenFileDialog1.ShowDialog();
 				if (i == DialogResult.Cancel)
 				{
+					p_g.Dispose();
 					return;
 				}
 
@@ -107,6 +110,9 @@ namespace WindowsApplication1
 					for (l = 1; l <= (OpenFileDialog1.FileNames.Length); l++)
 					{
 						z1 = OpenFileDialog1.FileNames[l - 1];
+						// The image that the previous file left shown is released before the next one replaces it.
+						PictureBox1.Image?.Dispose();
+						PictureBox1.Image = null;
 						Image p_sImage0 = Image.FromFile(z1);
 						var fd = new FrameDimension(p_sImage0.FrameDimensionsList[0]);
 
@@ -151,6 +157,7 @@ namespace WindowsApplication1
 					Label4.Text = "";
 				}
 			}
+			p_g.Dispose();
 
 		}
 

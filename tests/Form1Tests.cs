@@ -130,7 +130,12 @@ namespace WindowsApplication1.Tests
 		{
 			var output = ChooseOutput();
 			var progress = new List<string>();
-			form.Label4.TextChanged += (sender, e) => progress.Add(form.Label4.Text);
+			var shown = new List<Image>();
+			form.Label4.TextChanged += (sender, e) =>
+			{
+				progress.Add(form.Label4.Text);
+				shown.Add(form.PictureBox1.Image);
+			};
 			Assert.Equal(new[] { "完了しました。" }, Answer(form.Button1, Quoted("scan.tif", "anim.gif"), "Open", "OK"));
 			Assert.Equal(new[] { 10, 20, 30, 40, 50 }.Select(n => new string('●', n)).Concat(new[] { "" }), progress);
 			var expected = new Dictionary<string, Color>
@@ -147,6 +152,10 @@ namespace WindowsApplication1.Tests
 					Assert.True(Math.Abs(pixel.R - frame.Value.R) + Math.Abs(pixel.G - frame.Value.G) + Math.Abs(pixel.B - frame.Value.B) < 90, frame.Key + " is " + pixel);
 				}
 			}
+			// The image of scan.tif is released once anim.gif replaces it; a released image has no size.
+			Assert.Throws<ArgumentException>(() => shown[0].Width);
+			Assert.Same(form.PictureBox1.Image, shown[3]);
+			Assert.Equal(4, form.PictureBox1.Image.Width);
 
 			// A single-frame file is counted but not saved.
 			Assert.Equal(new[] { "完了しました。" }, Answer(form.Button1, Quoted("single.gif"), "Open", "OK"));
