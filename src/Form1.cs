@@ -33,12 +33,8 @@ namespace WindowsApplication1
 		}
 		private int f_count()
 		{
-			string[] l_files = new string[2];
-			DialogResult i;
-			string f;
 			int j;
-			string z, z1, r1;
-			int e;
+			string z1;
 			int g;
 
 			Graphics p_g = PictureBox1.CreateGraphics();
@@ -62,16 +58,12 @@ namespace WindowsApplication1
 		private void Button1_Click(object sender, EventArgs e)
 		{
 
-			string[] l_files = new string[2];
 			DialogResult i;
-			string f;
 			int l;
-			string int_filename;
-			int j, h, t;
-			string z, z1, r1;
+			int j, h;
+			string z1;
 			int wk;
-			int m, k=0, cc;
-			int numcount;
+			int m, k=0;
 
 			Graphics p_g = PictureBox1.CreateGraphics();
 
@@ -83,9 +75,6 @@ namespace WindowsApplication1
 			}
 			else
 			{
-				l_files[0] = "";
-				l_files[1] = "";
-				numcount = 1;
 				OpenFileDialog1.FileName = "";
 				OpenFileDialog1.Filter = "マルチイメージﾌｧｲﾙ(*.gif,*.tif)|*.gif;*.tif|gifﾌｧｲﾙ(*.gif)|*.gif|tifﾌｧｲﾙ(*.tif)|*.tif";
 				i = OpenFileDialog1.ShowDialog();
@@ -94,8 +83,6 @@ namespace WindowsApplication1
 					p_g.Dispose();
 					return;
 				}
-
-				cc = OpenFileDialog1.FileNames.Length;
 
 				// The total across all selected files is the progress denominator. Zero means
 				// nothing to split.
@@ -181,8 +168,6 @@ namespace WindowsApplication1
 				if ((int)Interaction.MsgBox("[ " + Label1.Text + " ]はありません。作成しますか？(y/n)", MsgBoxStyle.YesNo, null) == (int)MsgBoxResult.Yes)
 				{
 					Directory.CreateDirectory(Label1.Text);
-
-					DirectoryInfo di = Directory.CreateDirectory(Label1.Text);
 				}
 			}
 		}
