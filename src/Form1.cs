@@ -94,7 +94,7 @@ namespace WindowsApplication1
 				else
 				{
 
-					for (l = 1; l <= (OpenFileDialog1.FileNames.Length); l++)
+					for (l = 1; l <= OpenFileDialog1.FileNames.Length; l++)
 					{
 						z1 = OpenFileDialog1.FileNames[l - 1];
 						// The image that the previous file left shown is released before the next one replaces it.
@@ -105,7 +105,7 @@ namespace WindowsApplication1
 
 						m = p_sImage0.GetFrameCount(fd);
 
-						for (j = 0; j <= (m - 1); j++)
+						for (j = 0; j <= m - 1; j++)
 						{
 							k = k + 1;
 							// Only files with more than one frame are written out. A single-frame
@@ -119,7 +119,7 @@ namespace WindowsApplication1
 								// The active frame must be selected before Save, because Save
 								// writes the current frame.
 								p_sImage0.SelectActiveFrame(fd, j);
-								p_g.DrawImage(p_sImage0, (0), (0), p_sImage0.Width, p_sImage0.Height);
+								p_g.DrawImage(p_sImage0, 0, 0, p_sImage0.Width, p_sImage0.Height);
 
 								PictureBox1.Image = p_sImage0;
 
@@ -131,7 +131,7 @@ namespace WindowsApplication1
 								// Scales frames done (k) against the total (wk) to 0–50 dots,
 								// matching the 50 grey dots. With k=3 and wk=12 this gives 12.5,
 								// which Math.Round rounds to 12.
-								h = (int)Math.Round(50.0 * (double)k / (double)wk);
+								h = (int)Math.Round(50.0 * k / wk);
 								Label4.Text = replecate(h);
 								// Lets the labels repaint while this loop holds the UI thread.
 								Application.DoEvents();
@@ -165,7 +165,7 @@ namespace WindowsApplication1
 				{
 					return;
 				}
-				if ((int)Interaction.MsgBox("[ " + Label1.Text + " ]はありません。作成しますか？(y/n)", MsgBoxStyle.YesNo, null) == (int)MsgBoxResult.Yes)
+				if (Interaction.MsgBox("[ " + Label1.Text + " ]はありません。作成しますか？(y/n)", MsgBoxStyle.YesNo, null) == MsgBoxResult.Yes)
 				{
 					Directory.CreateDirectory(Label1.Text);
 				}
