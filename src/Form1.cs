@@ -16,20 +16,18 @@ namespace WindowsApplication1
 		{
 			string a = "";
 			int i;
-			string f_replecate = "";
 			//'１回も表示しない時
 			if (n < 1)
 			{
-				return f_replecate;
+				return "";
 			}
 
 			for (i = 1; i <= n; i++)
 			{
 				a = a + "●";
 			}
-			f_replecate = a;
 
-			return f_replecate;
+			return a;
 		}
 		private int f_count()
 		{
