@@ -36,7 +36,7 @@ namespace WindowsApplication1
 			int g;
 
 			Graphics p_g = PictureBox1.CreateGraphics();
-			int reko = 0;
+			int total = 0;
 
 			for (j = 1; j <= OpenFileDialog1.FileNames.Length; j++)
 			{
@@ -46,12 +46,12 @@ namespace WindowsApplication1
 				var fd = new FrameDimension(p_sImage0.FrameDimensionsList[0]);
 
 				g = p_sImage0.GetFrameCount(fd);
-				reko = reko + g;
+				total = total + g;
 				p_sImage0.Dispose();
 			}
 
 			p_g.Dispose();
-			return reko;
+			return total;
 		}
 		private void Button1_Click(object sender, EventArgs e)
 		{
