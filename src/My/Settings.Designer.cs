@@ -30,9 +30,7 @@ namespace WindowsApplication1.My {
             get {
                 if ((addedHandler == false))
                 {
-                    object objectValue = addedHandlerLockObject;
-                    Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(objectValue);
-                    lock (objectValue)
+                    lock (addedHandlerLockObject)
                     {
                         if ((addedHandler == false))
                         {
